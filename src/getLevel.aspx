@@ -1,0 +1,1 @@
+<%@ Page Language="C#" CodeFile="getLevel.aspx.cs" Inherits="Masters_getLevel" %>
