@@ -27,8 +27,7 @@ public partial class Masters_getLevel : BasePage
     protected void setLevel1(int para)
     {
         BusinessAccessLayer.cls_master_levels obj = new BusinessAccessLayer.cls_master_levels();
-        System.Data.DataSet ds = new System.Data.DataSet();
-        ds = obj.getLevel(para);
+        System.Data.DataSet ds = obj.getLevel(para);
         // With no rows nothing is written.
         if (ds.Tables[0].Rows.Count > 0)
         {
