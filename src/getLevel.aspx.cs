@@ -19,12 +19,12 @@ public partial class Masters_getLevel : BasePage
             // A missing level gives 0; non-numeric text throws FormatException and values outside
             // Int16 range throw OverflowException.
             Int16 level = Convert.ToInt16(Request.QueryString["level"]);
-            setLevel1(level);
+            setLevel(level);
 
         }
     }
 
-    protected void setLevel1(int para)
+    protected void setLevel(int para)
     {
         BusinessAccessLayer.cls_master_levels obj = new BusinessAccessLayer.cls_master_levels();
         System.Data.DataSet ds = obj.getLevel(para);
