@@ -24,10 +24,10 @@ public partial class Masters_getLevel : BasePage
         }
     }
 
-    protected void setLevel(int para)
+    protected void setLevel(int level)
     {
         BusinessAccessLayer.cls_master_levels obj = new BusinessAccessLayer.cls_master_levels();
-        System.Data.DataSet ds = obj.getLevel(para);
+        System.Data.DataSet ds = obj.getLevel(level);
         // With no rows nothing is written.
         if (ds.Tables[0].Rows.Count > 0)
         {
